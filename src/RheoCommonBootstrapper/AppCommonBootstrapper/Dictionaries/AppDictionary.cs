@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace CalroVex.AppCommonBootstrapper.Dictionaries
+{
+    public class AppDictionary : ResourceDictionary
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using CalroVex.AppCommonContainer;
+
+namespace CalroVex.RheoCommonContainer
+{
+    public class RheoCommonInstrument : AppCommonInstrument
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Prism's IModuleCatalog.
+namespace Prism.Modularity
+{
+    public interface IModuleCatalog
+    {
+    }
+}

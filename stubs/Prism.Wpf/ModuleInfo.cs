@@ -1,0 +1,7 @@
+// Stand-in for Prism's ModuleInfo.
+namespace Prism.Modularity
+{
+    public class ModuleInfo
+    {
+    }
+}
