@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Markup;
 using CalroVex.AppCommonBootstrapper.Dictionaries;
-using CalroVex.AppCommonContainer;
 using CalroVex.InstrumentSupport;
 using CalroVex.RheoCommonContainer;
 using Unity;
@@ -36,7 +35,7 @@ namespace CalroVex.RheoCommonBootstrapper
         {
             base.ConfigureContainer();
             
-            Container.RegisterInstance(typeof(IMercuryInstrument), ((AppCommonInstrument)Plugin).TheMercuryInstrument);
+            Container.RegisterInstance(typeof(IMercuryInstrument), Plugin.TheMercuryInstrument);
         }
 
         protected override void InitApp()
